@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System;
 using System.Windows.Forms;
 using System.IO.Ports;
-using WelroTo.InterfaceCode;
 using System.Drawing;
 
 

@@ -8,9 +8,6 @@ using EvnoTra.Connections;
 using EvnoTra.Utils;
 using EvnoTra.Controls;
 using EvnoTra.Controls.Utils;
-using EvnoTra.Logging;
-using WelroTo.Controls;
-using WelroTo.Utils;
 
 namespace WelroTo
 {

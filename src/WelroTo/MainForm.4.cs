@@ -3,9 +3,6 @@ using System.Windows.Forms;
 using EvnoTra;
 using EvnoTra.Utils;
 using EvnoTra.Connections;
-using Common.IO;
-using Common.Skins;
-using EvnoTra.FrequencyTuner;
 
 namespace WelroTo
 {
@@ -224,7 +221,7 @@ namespace WelroTo
         {
             // A new Rtf raises TextChanged. This call then returns the help box to its top, so a
             // newly shown topic is never left scrolled to where the previous one was.
-            EvnoTra.Utils.auto_scroll.ScrollToRtbTop(easyCorrectionTextBox);
+            auto_scroll.ScrollToRtbTop(easyCorrectionTextBox);
         }
 
         private void easyOutputSetupTextBox_TextChanged(object sender, System.EventArgs e)
@@ -234,7 +231,7 @@ namespace WelroTo
         private void easyInputSetupTextBox_TextChanged(object sender, System.EventArgs e)
         {
             // Same scroll-to-top behaviour as the correction box, for the input setup help.
-            EvnoTra.Utils.auto_scroll.ScrollToRtbTop(easyInputSetupTextBox);
+            auto_scroll.ScrollToRtbTop(easyInputSetupTextBox);
         }
 
         private void GBEasyAudioCorrection_MouseHover(object sender, System.EventArgs e)
@@ -243,25 +240,25 @@ namespace WelroTo
             // continuously while the pointer moves over a track bar. Without the guard, the Rtf
             // would be rewritten on every move, and on boxes with a TextChanged handler each write
             // would also jump the view back to the top.
-            if (EvnoTra.lib.help_text.LastID != EvnoTra.lib.help_text.AudioCorrectionID)
+            if (help_text.LastID != help_text.AudioCorrectionID)
             {
-                easyCorrectionTextBox.Rtf = EvnoTra.lib.help_text.AudioCorrection;
+                easyCorrectionTextBox.Rtf = help_text.AudioCorrection;
             }
         }
 
         private void easyCorrectionLabel_MouseEnter(object sender, System.EventArgs e)
         {
-            if (EvnoTra.lib.help_text.LastID != EvnoTra.lib.help_text.CorrectionAmountID)
+            if (help_text.LastID != help_text.CorrectionAmountID)
             {
-                easyCorrectionTextBox.Rtf = EvnoTra.lib.help_text.CorrectionAmount;
+                easyCorrectionTextBox.Rtf = help_text.CorrectionAmount;
             }
         }
 
         private void easyCorrectionhSliderLabel_MouseEnter(object sender, System.EventArgs e)
         {
-            if (EvnoTra.lib.help_text.LastID != EvnoTra.lib.help_text.CorrectionAmountID)
+            if (help_text.LastID != help_text.CorrectionAmountID)
             {
-                easyCorrectionTextBox.Rtf = EvnoTra.lib.help_text.CorrectionAmount;
+                easyCorrectionTextBox.Rtf = help_text.CorrectionAmount;
             }
         }
 
@@ -271,81 +268,81 @@ namespace WelroTo
         /// </summary>
         private void easyCorrectionTrackBar_MouseMove(object sender, System.Windows.Forms.MouseEventArgs e)
         {
-            if (EvnoTra.lib.help_text.LastID != EvnoTra.lib.help_text.CorrectionAmountID)
+            if (help_text.LastID != help_text.CorrectionAmountID)
             {
-                easyCorrectionTextBox.Rtf = EvnoTra.lib.help_text.CorrectionAmount;
+                easyCorrectionTextBox.Rtf = help_text.CorrectionAmount;
             }
         }
 
         private void easyCorrectionSpeedLabel_MouseEnter(object sender, System.EventArgs e)
         {
-            if (EvnoTra.lib.help_text.LastID != EvnoTra.lib.help_text.CorrectionSpeedID)
+            if (help_text.LastID != help_text.CorrectionSpeedID)
             {
-                easyCorrectionTextBox.Rtf = EvnoTra.lib.help_text.CorrectionSpeed;
+                easyCorrectionTextBox.Rtf = help_text.CorrectionSpeed;
             }
         }
 
         private void easyCorrectionSpeedhSliderLabel_MouseEnter(object sender, System.EventArgs e)
         {
-            if (EvnoTra.lib.help_text.LastID != EvnoTra.lib.help_text.CorrectionSpeedID)
+            if (help_text.LastID != help_text.CorrectionSpeedID)
             {
-                easyCorrectionTextBox.Rtf = EvnoTra.lib.help_text.CorrectionSpeed;
+                easyCorrectionTextBox.Rtf = help_text.CorrectionSpeed;
             }
         }
 
         private void easyCorrectionSpeedTrackBar_MouseMove(object sender, System.Windows.Forms.MouseEventArgs e)
         {
-            if (EvnoTra.lib.help_text.LastID != EvnoTra.lib.help_text.CorrectionSpeedID)
+            if (help_text.LastID != help_text.CorrectionSpeedID)
             {
-                easyCorrectionTextBox.Rtf = EvnoTra.lib.help_text.CorrectionSpeed;
+                easyCorrectionTextBox.Rtf = help_text.CorrectionSpeed;
             }
         }
 
         private void easyCaptureRangeLabel_MouseEnter(object sender, System.EventArgs e)
         {
-            if (EvnoTra.lib.help_text.LastID != EvnoTra.lib.help_text.CaptureRangeID)
+            if (help_text.LastID != help_text.CaptureRangeID)
             {
-                easyCorrectionTextBox.Rtf = EvnoTra.lib.help_text.CaptureRange;
+                easyCorrectionTextBox.Rtf = help_text.CaptureRange;
             }
         }
 
         private void easyCaptureRangehSliderLabel_MouseEnter(object sender, System.EventArgs e)
         {
-            if (EvnoTra.lib.help_text.LastID != EvnoTra.lib.help_text.CaptureRangeID)
+            if (help_text.LastID != help_text.CaptureRangeID)
             {
-                easyCorrectionTextBox.Rtf = EvnoTra.lib.help_text.CaptureRange;
+                easyCorrectionTextBox.Rtf = help_text.CaptureRange;
             }
         }
 
         private void easyCaptureRangeTrackBar_MouseMove(object sender, System.Windows.Forms.MouseEventArgs e)
         {
-            if (EvnoTra.lib.help_text.LastID != EvnoTra.lib.help_text.CaptureRangeID)
+            if (help_text.LastID != help_text.CaptureRangeID)
             {
-                easyCorrectionTextBox.Rtf = EvnoTra.lib.help_text.CaptureRange;
+                easyCorrectionTextBox.Rtf = help_text.CaptureRange;
             }
         }
 
         private void easyLoudnessLabel_MouseEnter(object sender, System.EventArgs e)
         {
-            if (EvnoTra.lib.help_text.LastID != EvnoTra.lib.help_text.LoudnessID)
+            if (help_text.LastID != help_text.LoudnessID)
             {
-                easyLoudnessTextBox.Rtf = EvnoTra.lib.help_text.Loudness;
+                easyLoudnessTextBox.Rtf = help_text.Loudness;
             }
         }
 
         private void easyLoudnesshSliderLabel_MouseEnter(object sender, System.EventArgs e)
         {
-            if (EvnoTra.lib.help_text.LastID != EvnoTra.lib.help_text.LoudnessID)
+            if (help_text.LastID != help_text.LoudnessID)
             {
-                easyLoudnessTextBox.Rtf = EvnoTra.lib.help_text.Loudness;
+                easyLoudnessTextBox.Rtf = help_text.Loudness;
             }
         }
 
         private void easyLoudnessTrackBar_MouseMove(object sender, System.Windows.Forms.MouseEventArgs e)
         {
-            if (EvnoTra.lib.help_text.LastID != EvnoTra.lib.help_text.LoudnessID)
+            if (help_text.LastID != help_text.LoudnessID)
             {
-                easyLoudnessTextBox.Rtf = EvnoTra.lib.help_text.Loudness;
+                easyLoudnessTextBox.Rtf = help_text.Loudness;
             }
         }
 
@@ -415,57 +412,57 @@ namespace WelroTo
         /// </summary>
         private void easyAesinLabel_MouseEnter(object sender, System.EventArgs e)
         {
-            if (EvnoTra.lib.help_text.LastID != EvnoTra.lib.help_text.InputSourceID)
+            if (help_text.LastID != help_text.InputSourceID)
             {
-                easyInputSetupTextBox.Rtf = EvnoTra.lib.help_text.AmproInputSource;
+                easyInputSetupTextBox.Rtf = help_text.AmproInputSource;
             }
         }
 
         private void easyAesinAlRadioButton_MouseMove(object sender, System.Windows.Forms.MouseEventArgs e)
         {
-            if (EvnoTra.lib.help_text.LastID != EvnoTra.lib.help_text.InputSourceID)
+            if (help_text.LastID != help_text.InputSourceID)
             {
-                easyInputSetupTextBox.Rtf = EvnoTra.lib.help_text.AmproInputSource;
+                easyInputSetupTextBox.Rtf = help_text.AmproInputSource;
             }
         }
 
         private void easyAesinAlrRadioButton_MouseMove(object sender, System.Windows.Forms.MouseEventArgs e)
         {
-            if (EvnoTra.lib.help_text.LastID != EvnoTra.lib.help_text.InputSourceID)
+            if (help_text.LastID != help_text.InputSourceID)
             {
-                easyInputSetupTextBox.Rtf = EvnoTra.lib.help_text.AmproInputSource;
+                easyInputSetupTextBox.Rtf = help_text.AmproInputSource;
             }
         }
 
         private void easyAesinArRadioButton_MouseMove(object sender, System.Windows.Forms.MouseEventArgs e)
         {
-            if (EvnoTra.lib.help_text.LastID != EvnoTra.lib.help_text.InputSourceID)
+            if (help_text.LastID != help_text.InputSourceID)
             {
-                easyInputSetupTextBox.Rtf = EvnoTra.lib.help_text.AmproInputSource;
+                easyInputSetupTextBox.Rtf = help_text.AmproInputSource;
             }
         }
 
         private void easyAesinD1RadioButton_MouseMove(object sender, System.Windows.Forms.MouseEventArgs e)
         {
-            if (EvnoTra.lib.help_text.LastID != EvnoTra.lib.help_text.InputSourceID)
+            if (help_text.LastID != help_text.InputSourceID)
             {
-                easyInputSetupTextBox.Rtf = EvnoTra.lib.help_text.AmproInputSource;
+                easyInputSetupTextBox.Rtf = help_text.AmproInputSource;
             }
         }
 
         private void easyAesinD12RadioButton_MouseMove(object sender, System.Windows.Forms.MouseEventArgs e)
         {
-            if (EvnoTra.lib.help_text.LastID != EvnoTra.lib.help_text.InputSourceID)
+            if (help_text.LastID != help_text.InputSourceID)
             {
-                easyInputSetupTextBox.Rtf = EvnoTra.lib.help_text.AmproInputSource;
+                easyInputSetupTextBox.Rtf = help_text.AmproInputSource;
             }
         }
 
         private void easyAesinD2RadioButton_MouseMove(object sender, System.Windows.Forms.MouseEventArgs e)
         {
-            if (EvnoTra.lib.help_text.LastID != EvnoTra.lib.help_text.InputSourceID)
+            if (help_text.LastID != help_text.InputSourceID)
             {
-                easyInputSetupTextBox.Rtf = EvnoTra.lib.help_text.AmproInputSource;
+                easyInputSetupTextBox.Rtf = help_text.AmproInputSource;
             }
         }
 
@@ -475,25 +472,25 @@ namespace WelroTo
         /// </summary>
         private void easyHpfilnoTrackBar_MouseMove(object sender, System.Windows.Forms.MouseEventArgs e)
         {
-            if (EvnoTra.lib.help_text.LastID != EvnoTra.lib.help_text.HpfilnoID)
+            if (help_text.LastID != help_text.HpfilnoID)
             {
-                easyInputSetupTextBox.Rtf = EvnoTra.lib.help_text.Hpfilno;
+                easyInputSetupTextBox.Rtf = help_text.Hpfilno;
             }
         }
 
         private void easyHpfilnohSliderLabel_MouseEnter(object sender, System.EventArgs e)
         {
-            if (EvnoTra.lib.help_text.LastID != EvnoTra.lib.help_text.HpfilnoID)
+            if (help_text.LastID != help_text.HpfilnoID)
             {
-                easyInputSetupTextBox.Rtf = EvnoTra.lib.help_text.Hpfilno;
+                easyInputSetupTextBox.Rtf = help_text.Hpfilno;
             }
         }
 
         private void easyHpfilnoLabel_MouseEnter(object sender, System.EventArgs e)
         {
-            if (EvnoTra.lib.help_text.LastID != EvnoTra.lib.help_text.HpfilnoID)
+            if (help_text.LastID != help_text.HpfilnoID)
             {
-                easyInputSetupTextBox.Rtf = EvnoTra.lib.help_text.Hpfilno;
+                easyInputSetupTextBox.Rtf = help_text.Hpfilno;
             }
         }
 
@@ -503,49 +500,49 @@ namespace WelroTo
         /// </summary>
         private void easyAingainLabel_MouseEnter(object sender, System.EventArgs e)
         {
-            if (EvnoTra.lib.help_text.LastID != EvnoTra.lib.help_text.InputGainTrimID)
+            if (help_text.LastID != help_text.InputGainTrimID)
             {
-                easyInputSetupTextBox.Rtf = EvnoTra.lib.help_text.InputGainTrim;
+                easyInputSetupTextBox.Rtf = help_text.InputGainTrim;
             }
         }
 
         private void easyAingainhSliderLabel_MouseEnter(object sender, System.EventArgs e)
         {
-            if (EvnoTra.lib.help_text.LastID != EvnoTra.lib.help_text.InputGainTrimID)
+            if (help_text.LastID != help_text.InputGainTrimID)
             {
-                easyInputSetupTextBox.Rtf = EvnoTra.lib.help_text.InputGainTrim;
+                easyInputSetupTextBox.Rtf = help_text.InputGainTrim;
             }
         }
 
         private void easyAingainTrackBar_MouseMove(object sender, System.Windows.Forms.MouseEventArgs e)
         {
-            if (EvnoTra.lib.help_text.LastID != EvnoTra.lib.help_text.InputGainTrimID)
+            if (help_text.LastID != help_text.InputGainTrimID)
             {
-                easyInputSetupTextBox.Rtf = EvnoTra.lib.help_text.InputGainTrim;
+                easyInputSetupTextBox.Rtf = help_text.InputGainTrim;
             }
         }
 
         private void easyDingainLabel_MouseEnter(object sender, System.EventArgs e)
         {
-            if (EvnoTra.lib.help_text.LastID != EvnoTra.lib.help_text.InputGainTrimID)
+            if (help_text.LastID != help_text.InputGainTrimID)
             {
-                easyInputSetupTextBox.Rtf = EvnoTra.lib.help_text.InputGainTrim;
+                easyInputSetupTextBox.Rtf = help_text.InputGainTrim;
             }
         }
 
         private void easyDingainhSliderLabel_MouseEnter(object sender, System.EventArgs e)
         {
-            if (EvnoTra.lib.help_text.LastID != EvnoTra.lib.help_text.InputGainTrimID)
+            if (help_text.LastID != help_text.InputGainTrimID)
             {
-                easyInputSetupTextBox.Rtf = EvnoTra.lib.help_text.InputGainTrim;
+                easyInputSetupTextBox.Rtf = help_text.InputGainTrim;
             }
         }
 
         private void easyDingainTrackBar_MouseMove(object sender, System.Windows.Forms.MouseEventArgs e)
         {
-            if (EvnoTra.lib.help_text.LastID != EvnoTra.lib.help_text.InputGainTrimID)
+            if (help_text.LastID != help_text.InputGainTrimID)
             {
-                easyInputSetupTextBox.Rtf = EvnoTra.lib.help_text.InputGainTrim;
+                easyInputSetupTextBox.Rtf = help_text.InputGainTrim;
             }
         }
 
@@ -555,72 +552,72 @@ namespace WelroTo
         /// </summary>
         private void easyEnhancementLabel_MouseEnter(object sender, System.EventArgs e)
         {
-            if (EvnoTra.lib.help_text.LastID != EvnoTra.lib.help_text.EqEnhancementID)
+            if (help_text.LastID != help_text.EqEnhancementID)
             {
-                easyEnhancerTextBox.Rtf = EvnoTra.lib.help_text.EqEnhancement;
+                easyEnhancerTextBox.Rtf = help_text.EqEnhancement;
             }
         }
 
         private void easyEnhancementhSliderLabel_MouseEnter(object sender, System.EventArgs e)
         {
-            if (EvnoTra.lib.help_text.LastID != EvnoTra.lib.help_text.EqEnhancementID)
+            if (help_text.LastID != help_text.EqEnhancementID)
             {
-                easyEnhancerTextBox.Rtf = EvnoTra.lib.help_text.EqEnhancement;
+                easyEnhancerTextBox.Rtf = help_text.EqEnhancement;
             }
         }
 
         private void easyEnhancementTrackBar_MouseMove(object sender, System.Windows.Forms.MouseEventArgs e)
         {
-            if (EvnoTra.lib.help_text.LastID != EvnoTra.lib.help_text.EqEnhancementID)
+            if (help_text.LastID != help_text.EqEnhancementID)
             {
-                easyEnhancerTextBox.Rtf = EvnoTra.lib.help_text.EqEnhancement;
+                easyEnhancerTextBox.Rtf = help_text.EqEnhancement;
             }
         }
 
         private void easyFrequencyLabel_MouseEnter(object sender, System.EventArgs e)
         {
-            if (EvnoTra.lib.help_text.LastID != EvnoTra.lib.help_text.EqFrequencyID)
+            if (help_text.LastID != help_text.EqFrequencyID)
             {
-                easyEnhancerTextBox.Rtf = EvnoTra.lib.help_text.EqFrequency;
+                easyEnhancerTextBox.Rtf = help_text.EqFrequency;
             }
         }
         private void easyFrequencyhSliderLabel_MouseEnter(object sender, System.EventArgs e)
         {
-            if (EvnoTra.lib.help_text.LastID != EvnoTra.lib.help_text.EqFrequencyID)
+            if (help_text.LastID != help_text.EqFrequencyID)
             {
-                easyEnhancerTextBox.Rtf = EvnoTra.lib.help_text.EqFrequency;
+                easyEnhancerTextBox.Rtf = help_text.EqFrequency;
             }
         }
 
         private void easyFrequencyTrackBar_MouseMove(object sender, System.Windows.Forms.MouseEventArgs e)
         {
-            if (EvnoTra.lib.help_text.LastID != EvnoTra.lib.help_text.EqFrequencyID)
+            if (help_text.LastID != help_text.EqFrequencyID)
             {
-                easyEnhancerTextBox.Rtf = EvnoTra.lib.help_text.EqFrequency;
+                easyEnhancerTextBox.Rtf = help_text.EqFrequency;
             }
         }
 
         private void easyRangeLabel_MouseEnter(object sender, System.EventArgs e)
         {
-            if (EvnoTra.lib.help_text.LastID != EvnoTra.lib.help_text.EqRangeID)
+            if (help_text.LastID != help_text.EqRangeID)
             {
-                easyEnhancerTextBox.Rtf = EvnoTra.lib.help_text.EqRange;
+                easyEnhancerTextBox.Rtf = help_text.EqRange;
             }
         }
 
         private void easyRangehSliderLabel_MouseEnter(object sender, System.EventArgs e)
         {
-            if (EvnoTra.lib.help_text.LastID != EvnoTra.lib.help_text.EqRangeID)
+            if (help_text.LastID != help_text.EqRangeID)
             {
-                easyEnhancerTextBox.Rtf = EvnoTra.lib.help_text.EqRange;
+                easyEnhancerTextBox.Rtf = help_text.EqRange;
             }
         }
 
         private void easyRangeTrackBar_MouseMove(object sender, System.Windows.Forms.MouseEventArgs e)
         {
-            if (EvnoTra.lib.help_text.LastID != EvnoTra.lib.help_text.EqRangeID)
+            if (help_text.LastID != help_text.EqRangeID)
             {
-                easyEnhancerTextBox.Rtf = EvnoTra.lib.help_text.EqRange;
+                easyEnhancerTextBox.Rtf = help_text.EqRange;
             }
         }
 

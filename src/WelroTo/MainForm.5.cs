@@ -3,13 +3,7 @@ using System.Windows.Forms;
 using EvnoTra;
 using EvnoTra.Controls;
 using EvnoTra.Connections;
-using EvnoTra.Parser;
 using EvnoTra.Controls.Utils;
-using EvnoTra.Controls.Configuration;
-using EvnoTra.Tools;
-using EvnoTra.Legacy;
-using EvnoTra.Settings;
-using EvnoTra.Names;
 using EvnoTra.Utils;
 
 namespace WelroTo

@@ -3,10 +3,8 @@ using System.Drawing;
 using System.Collections;
 using System.Windows.Forms;
 using System.IO;
-using EvnoTra.Annotations;
 using EvnoTra.Utils;
 using EvnoTra.Connections;
-using EvnoTra.Presets;
 using EvnoTra.Controls;
 using EvnoTra.Controls.Utils;
 

@@ -3,10 +3,8 @@ using System.IO.Ports;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Text;
-using Skin_CS;
 using EvnoTra;
 using EvnoTra.Controls;
-using WelroTo.Controls;
 
 namespace WelroTo
 {

@@ -48,7 +48,7 @@ namespace EvnoTra.Controls.Utils {
 		/// <param name="suspend">The suspend object for this object</param>
 		/// <param name="parameter">The parameter these radio buttons are to control</param>
 		/// <param name="buttons">The radio buttons to control</param>
-		public UpdateRadioButton(WelroTo.MainForm form, Coms coms, LastRadioButton lastbutton, SuspendUpdate suspend, string parameter, object[] buttons) {
+		public UpdateRadioButton(WelroTo.MainForm form, Coms coms, LastRadioButton lastbutton, SuspendUpdate suspend, string parameter, params object[] buttons) {
 			this.form = form;
 			this.coms = coms;
 			this.lastbutton = lastbutton;

@@ -17,12 +17,14 @@ namespace WelroTo
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
 
+            // IsSkinned is read first: its first read loads Defaults.def and keeps the stored choice.
+            bool skinned = Defaults.Instance.IsSkinned;
             DMSoft.SkinCrafter skin = null;
             try
             {
                 IOStreamController stream = new SkinStream();
                 stream.Open("\\Default.skf");
-                if (Defaults.Instance.IsSkinned)
+                if (skinned)
                 {
                     skin = new DMSoft.SkinCrafter(stream.FilePath());
                 }

@@ -2,6 +2,11 @@ using System;
 using System.IO;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using Xunit;
+
+// The forms, the Defaults singleton, the user files and the processor stand-in are shared by all
+// tests, so they run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace WelroTo.Tests
 {

@@ -23,7 +23,6 @@ namespace EvnoTra.Controls {
 		}
 
 		private void LoginForm_Closed(object sender, EventArgs e) {
-			DialogResult = DialogResult.Cancel;
 			Close();
 		}
 

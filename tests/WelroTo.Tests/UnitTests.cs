@@ -1,0 +1,293 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text.RegularExpressions;
+using System.Threading;
+using System.Windows.Forms;
+using EvnoTra.Connections;
+using EvnoTra.Controls;
+using EvnoTra.Controls.Utils;
+using EvnoTra.Preset;
+using EvnoTra.Utils;
+using Xunit;
+
+namespace WelroTo.Tests
+{
+    /// <summary>
+    /// Jobs against the processor stand-in, run under stubs/processor/with-unit.sh. Tests that
+    /// leave the unit as they found it use the unit the script started (UNIT_PORT); the others
+    /// start one more of their own on another node.
+    /// </summary>
+    public class UnitTests : IDisposable
+    {
+        private static readonly string Port = Env("UNIT_PORT", "/dev/ttyUSB0");
+        private static readonly string Password = Env("UNIT_PASSWORD", "ABCD");
+        private static readonly string Version = Env("UNIT_VERSION", "2.10");
+
+        private readonly MainForm form = new MainForm(null);
+        private readonly Coms coms;
+        private readonly List<string> units = new List<string>();
+
+        public UnitTests()
+        {
+            form.Show();
+            coms = Get<Coms>(form, "coms");
+        }
+
+        public void Dispose()
+        {
+            if (coms.Connected)
+                coms.Close();
+            form.Dispose();
+            foreach (string pid in units)
+                Process.Start("kill", pid).WaitForExit();
+        }
+
+        [Fact]
+        public void ComsReadsVersionPresetListAndSettings()
+        {
+            Connect(Port);
+            form.updateVersionText(coms.Version());
+            Assert.Equal(Version, Defaults.Instance.DspVersion);
+            Assert.Equal((int.Parse(Env("UNIT_PRN", "2024")) * 12345 % 10000).ToString("D4"), form.getAdminPassword());
+            Assert.Equal(10, Regex.Matches(coms.Prelist(), @"^[ A-Za-z0-9].{8}\.AMR\r$", RegexOptions.Multiline).Count);
+            Assert.Matches(@"^show 0\r\n(\w+ \S+\r\n){42}A/G\r\n$", coms.ManualShow(0));
+        }
+
+        [Fact]
+        public void ConnectButtonLoadsTheUnitAndDisconnectSavesIt()
+        {
+            Defaults.Instance.PortName = StartUnit("/dev/ttyUSB1");
+            Assert.Empty(Dialogs(() => Click(form, "connect_btn")));
+            Assert.True(coms.Connected);
+            Assert.Equal("DSP Revision: " + Version, Text(form, "dspRevisionLabel"));
+            Assert.True(Defaults.Instance.IsModeEasy);
+            Assert.Equal("lastsaved", Get<PresetController>(form, "p_control").GetFactoryName(0));
+            Assert.Equal("2.00s", Text(form, "agcaTextBox"));
+
+            Click(form, "connect_btn");
+            Assert.False(coms.Connected);
+            Assert.False(coms.StateChanged);
+            Assert.Contains("agca 2.00s", coms.GetState());
+        }
+
+        [Fact]
+        public void SetIsEchoedWhenAcceptedAndARefusedValuePutsTheSliderBack()
+        {
+            Connect(Port);
+            Assert.True(coms.LoginUser(Password));
+            Assert.True(coms.AutoSet("agcmaxg 12.00"));
+            Assert.Equal("write agcmaxg 12.00 ", Text(form, "feedbackLabel"));
+
+            TrackBar bar = new TrackBar { Maximum = 30, Value = 12 };
+            TextBox box = new TextBox();
+            UpdateDecimalSlider slider = new UpdateDecimalSlider(form, coms, bar, box, 0, 30, 1, "agcmaxg", "dB");
+            bar.Value = 25;
+            slider.MouseUp();
+            Assert.Equal(12, bar.Value);
+            Assert.Equal("12.00dB", box.Text);
+            Assert.StartsWith("Command Validation Error", Text(form, "feedbackLabel"));
+            Assert.True(coms.AutoSet("agcmaxg 10.00"));
+        }
+
+        [Fact]
+        public void LoginPageAndLoginFormLogInWithTheUnitsPasswordOnly()
+        {
+            Connect(Port);
+            Type(form, "loginTextBox", "WRNG");
+            Click(form, "loginButton");
+            Assert.False(coms.Allowed);
+            Assert.Equal("[ password incorrect: please try again ]", Text(form, "loginErrorLabel"));
+            Type(form, "loginTextBox", Password.ToLower());
+            Click(form, "loginButton");
+            Assert.True(coms.Allowed);
+            Assert.Equal("Logged-in", Text(form, "logcheckLabel"));
+            Click(form, "logoutButton");
+            Assert.False(coms.Allowed);
+            Assert.Equal("Logged-out", Text(form, "logcheckLabel"));
+
+            LoginForm dialog = new LoginForm(form, coms);
+            bool refused = false;
+            Assert.Equal(DialogResult.OK, Modal(dialog, delegate
+            {
+                Type(dialog, "loginTextBox", "WRNG");
+                Click(dialog, "loginButton");
+                refused = !coms.Allowed && Get<Label>(dialog, "loginErrorLabel").Visible;
+                Type(dialog, "loginTextBox", Password);
+                Click(dialog, "loginButton");
+            }));
+            Assert.True(refused);
+            Assert.True(coms.Allowed);
+            Assert.Equal("Logged-in", Text(form, "logcheckLabel"));
+        }
+
+        [Fact]
+        public void AdminPageChangesTheUserPassword()
+        {
+            Connect(StartUnit("/dev/ttyUSB2"));
+            Assert.True(coms.LoginUser(Password));
+            Assert.Equal("Status: Error: new password and retyped password do not match", ChangePass(Password, "WXYZ", "WXYQ"));
+            Assert.Equal("Status: Error: old password was not accepted by the processor", ChangePass("QQQQ", "WXYZ", "WXYZ"));
+            Assert.Equal("Status: Password Changed", ChangePass(Password, "wxyz", "WXYZ"));
+            Assert.False(coms.LoginUser(Password));
+            Assert.True(coms.LoginUser("WXYZ"));
+        }
+
+        [Fact]
+        public void LapsedSessionIsNoticed()
+        {
+            Connect(StartUnit("/dev/ttyUSB3", "1"));
+            Type(form, "loginTextBox", Password);
+            Click(form, "loginButton");
+            Assert.Equal("Logged-in", Text(form, "logcheckLabel"));
+            Thread.Sleep(1500);
+            Assert.False(coms.IsLoggedIn());
+            Assert.Equal("Logged-out", Text(form, "logcheckLabel"));
+        }
+
+        [Fact]
+        public void UpdateWizardUploadsAndTheUnitReportsTheNewVersion()
+        {
+            string manifest = File.ReadAllText(Path.Combine(Application.StartupPath, "Lib", "DspUpdate", "manifest.txt"));
+            Connect(StartUnit("/dev/ttyUSB4"));
+            form.updateVersionText(coms.Version());
+            Assert.True(coms.LoginUser(Password));
+
+            DspUpdateWizard wizard = new DspUpdateWizard(form, coms);
+            wizard.Show();
+            Click(wizard, "updateNextButton");
+            Button next = Get<Button>(wizard, "updateNextButton");
+            for (int i = 0; i < 1200 && !next.Enabled; i++)
+            {
+                Application.DoEvents();
+                Thread.Sleep(50);
+            }
+            Assert.Equal("Update Complete", Text(wizard, "warningGroupBox"));
+            wizard.Close();
+
+            coms.Connect(ConnectType.Serial);
+            Assert.Contains("DSP Revision " + Regex.Match(manifest, @"version (\S+)").Groups[1].Value + " ", coms.Version());
+        }
+
+        [Fact]
+        public void UpdateStopsWhenTheManifestNamesMoreLinesThanAFileHolds()
+        {
+            string manifest = Path.Combine(Application.StartupPath, "Lib", "DspUpdate", "manifest.txt");
+            string text = File.ReadAllText(manifest);
+            try
+            {
+                File.WriteAllText(manifest, Regex.Replace(text, @"_a\.s \d+", "_a.s 9999"));
+                DspUpdateWizard wizard = new DspUpdateWizard(form, coms);
+                wizard.Show();
+                Click(wizard, "updateNextButton");
+                Assert.Equal("Update Error", Text(wizard, "warningGroupBox"));
+                Assert.Contains("Stated line count is > actual for: ", Text(form, "logsTextBox"));
+                wizard.Close();
+            }
+            finally
+            {
+                File.WriteAllText(manifest, text);
+            }
+        }
+
+        private static string Env(string name, string fallback)
+        {
+            return Environment.GetEnvironmentVariable(name) ?? fallback;
+        }
+
+        /// <summary>Starts one more unit on port through with-unit.sh --start; Dispose stops it.</summary>
+        private string StartUnit(string port, string idle = "1800")
+        {
+            ProcessStartInfo start = new ProcessStartInfo("sh", Env("UNIT_SCRIPT", "stubs/processor/with-unit.sh") + " --start")
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true,
+            };
+            start.EnvironmentVariables["UNIT_PORT"] = port;
+            start.EnvironmentVariables["UNIT_IDLE"] = idle;
+            using (Process script = Process.Start(start))
+            {
+                units.Add(script.StandardOutput.ReadLine());
+                script.WaitForExit();
+            }
+            return port;
+        }
+
+        private void Connect(string port)
+        {
+            Defaults.Instance.PortName = port;
+            coms.Connect(ConnectType.Serial);
+            Assert.True(coms.Connected);
+        }
+
+        private string ChangePass(string old, string pnew, string retype)
+        {
+            Type(form, "oldPassTextBox", old);
+            Type(form, "newPassTextBox", pnew);
+            Type(form, "retypePassTextBox", retype);
+            Click(form, "changePassButton");
+            return Text(form, "loginStatusLabel");
+        }
+
+        private static T Get<T>(object owner, string field)
+        {
+            return (T)owner.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+        }
+
+        private static string Text(object owner, string control)
+        {
+            return Get<Control>(owner, control).Text;
+        }
+
+        private static void Type(object owner, string box, string text)
+        {
+            Get<TextBox>(owner, box).Text = text;
+        }
+
+        /// <summary>Clicks as the user does: through the button's Click event, visible or not.</summary>
+        private static void Click(object owner, string button)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(Get<Button>(owner, button), new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>Shows dialog modally, runs act inside it and closes it if act left it open.</summary>
+        private static DialogResult Modal(Form dialog, Action act)
+        {
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                timer.Stop();
+                act();
+                if (dialog.Visible)
+                    dialog.Close();
+            };
+            timer.Start();
+            DialogResult result = dialog.ShowDialog();
+            timer.Dispose();
+            return result;
+        }
+
+        /// <summary>Runs act, cancelling any dialog it opens; returns the titles of those dialogs.</summary>
+        private static List<string> Dialogs(Action act)
+        {
+            List<string> seen = new List<string>();
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 500 };
+            timer.Tick += delegate
+            {
+                foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    seen.Add(open.Text);
+                    open.DialogResult = DialogResult.Cancel;
+                }
+            };
+            timer.Start();
+            act();
+            timer.Dispose();
+            return seen;
+        }
+    }
+}

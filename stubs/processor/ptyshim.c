@@ -1,11 +1,16 @@
-/* Preloaded (LD_PRELOAD) by with-unit.sh so that Mono's SerialPort can open the pseudo-terminal
-   the processor stand-in sits on. SerialPort.Open reads and sets the modem lines, which a pty does
-   not have; on a terminal where those requests fail this answers them as a port with no lines
-   set. Every other request goes to the real ioctl unchanged. */
+/* Preloaded (LD_PRELOAD) by with-unit.sh so that Mono's SerialPort can use the pseudo-terminal the
+   processor stand-in sits on as a serial line:
+   - SerialPort.Open reads and sets the modem lines, which a pty does not have; on a terminal where
+     those requests fail this answers them as a port with no lines set;
+   - DiscardOutBuffer flushes what the other end has not read yet; on a serial line those bytes
+     have left, so on a pty the output flush is skipped (an input flush still happens).
+   Everything else goes to the real calls unchanged. */
 #define _GNU_SOURCE
 #include <dlfcn.h>
 #include <stdarg.h>
+#include <string.h>
 #include <sys/ioctl.h>
+#include <termios.h>
 #include <unistd.h>
 
 int ioctl(int fd, unsigned long request, ...)
@@ -28,4 +33,20 @@ int ioctl(int fd, unsigned long request, ...)
 		return 0;
 	}
 	return result;
+}
+
+int tcflush(int fd, int queue)
+{
+	static int (*real_tcflush)(int, int);
+	const char *name = ttyname(fd);
+
+	if (!real_tcflush)
+		real_tcflush = (int (*)(int, int))dlsym(RTLD_NEXT, "tcflush");
+	if (name && strncmp(name, "/dev/pts/", 9) == 0) {
+		if (queue == TCOFLUSH)
+			return 0;
+		if (queue == TCIOFLUSH)
+			queue = TCIFLUSH;
+	}
+	return real_tcflush(fd, queue);
 }

@@ -14,42 +14,59 @@ using EvnoTra.Preset;
 using EvnoTra.Utils;
 using Xunit;
 
+// The forms share Defaults.Instance (port name, mode) and the serial nodes: tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace WelroTo.Tests
 {
     /// <summary>
-    /// Jobs against the processor stand-in, run under stubs/processor/with-unit.sh. Tests that
-    /// leave the unit as they found it use the unit the script started (UNIT_PORT); the others
-    /// start one more of their own on another node.
+    /// Jobs against the processor stand-in, run under stubs/processor/with-unit.sh. Each test
+    /// starts a unit of its own (with the script's options) on a node no other test uses.
     /// </summary>
     public class UnitTests : IDisposable
     {
-        private static readonly string Port = Env("UNIT_PORT", "/dev/ttyUSB0");
         private static readonly string Password = Env("UNIT_PASSWORD", "ABCD");
         private static readonly string Version = Env("UNIT_VERSION", "2.10");
 
         private readonly MainForm form = new MainForm(null);
         private readonly Coms coms;
         private readonly List<string> units = new List<string>();
+        private readonly System.Windows.Forms.Timer guard = new System.Windows.Forms.Timer { Interval = 1000 };
+        private readonly List<string> dialogs = new List<string>();
+        private Form expected;
 
+        /// <summary>A dialog the test does not expect is cancelled (and named by Dispose) instead of blocking the run.</summary>
         public UnitTests()
         {
             form.Show();
             coms = Get<Coms>(form, "coms");
+            guard.Tick += delegate
+            {
+                foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f != expected && !f.InvokeRequired).ToList())
+                {
+                    dialogs.Add(open.Text);
+                    open.DialogResult = DialogResult.Cancel;
+                }
+            };
+            guard.Start();
         }
 
         public void Dispose()
         {
             if (coms.Connected)
                 coms.Close();
+            guard.Dispose();
             form.Dispose();
             foreach (string pid in units)
                 Process.Start("kill", pid).WaitForExit();
+            Assert.Empty(dialogs);
         }
 
         [Fact]
         public void ComsReadsVersionPresetListAndSettings()
         {
-            Connect(Port);
+            Defaults.Instance.PortName = StartUnit("/dev/ttyUSB1");
+            coms.Connect(ConnectType.Serial);
             form.updateVersionText(coms.Version());
             Assert.Equal(Version, Defaults.Instance.DspVersion);
             Assert.Equal((int.Parse(Env("UNIT_PRN", "2024")) * 12345 % 10000).ToString("D4"), form.getAdminPassword());
@@ -60,13 +77,14 @@ namespace WelroTo.Tests
         [Fact]
         public void ConnectButtonLoadsTheUnitAndDisconnectSavesIt()
         {
-            Defaults.Instance.PortName = StartUnit("/dev/ttyUSB1");
-            Assert.Empty(Dialogs(() => Click(form, "connect_btn")));
+            Defaults.Instance.PortName = StartUnit("/dev/ttyUSB2");
+            Click(form, "connect_btn");
+            Assert.Empty(dialogs);
             Assert.True(coms.Connected);
             Assert.Equal("DSP Revision: " + Version, Text(form, "dspRevisionLabel"));
             Assert.True(Defaults.Instance.IsModeEasy);
             Assert.Equal("lastsaved", Get<PresetController>(form, "p_control").GetFactoryName(0));
-            Assert.Equal("2.00s", Text(form, "agcaTextBox"));
+            Assert.Equal("4.00dB", Text(form, "easyAingainTextBox"));
 
             Click(form, "connect_btn");
             Assert.False(coms.Connected);
@@ -77,7 +95,7 @@ namespace WelroTo.Tests
         [Fact]
         public void SetIsEchoedWhenAcceptedAndARefusedValuePutsTheSliderBack()
         {
-            Connect(Port);
+            Connect(StartUnit("/dev/ttyUSB3"));
             Assert.True(coms.LoginUser(Password));
             Assert.True(coms.AutoSet("agcmaxg 12.00"));
             Assert.Equal("write agcmaxg 12.00 ", Text(form, "feedbackLabel"));
@@ -90,17 +108,17 @@ namespace WelroTo.Tests
             Assert.Equal(12, bar.Value);
             Assert.Equal("12.00dB", box.Text);
             Assert.StartsWith("Command Validation Error", Text(form, "feedbackLabel"));
-            Assert.True(coms.AutoSet("agcmaxg 10.00"));
         }
 
         [Fact]
         public void LoginPageAndLoginFormLogInWithTheUnitsPasswordOnly()
         {
-            Connect(Port);
+            Connect(StartUnit("/dev/ttyUSB4"));
             Type(form, "loginTextBox", "WRNG");
             Click(form, "loginButton");
             Assert.False(coms.Allowed);
             Assert.Equal("[ password incorrect: please try again ]", Text(form, "loginErrorLabel"));
+            Meters();
             Type(form, "loginTextBox", Password.ToLower());
             Click(form, "loginButton");
             Assert.True(coms.Allowed);
@@ -116,6 +134,7 @@ namespace WelroTo.Tests
                 Type(dialog, "loginTextBox", "WRNG");
                 Click(dialog, "loginButton");
                 refused = !coms.Allowed && Get<Label>(dialog, "loginErrorLabel").Visible;
+                Meters();
                 Type(dialog, "loginTextBox", Password);
                 Click(dialog, "loginButton");
             }));
@@ -127,19 +146,21 @@ namespace WelroTo.Tests
         [Fact]
         public void AdminPageChangesTheUserPassword()
         {
-            Connect(StartUnit("/dev/ttyUSB2"));
+            Connect(StartUnit("/dev/ttyUSB5"));
             Assert.True(coms.LoginUser(Password));
             Assert.Equal("Status: Error: new password and retyped password do not match", ChangePass(Password, "WXYZ", "WXYQ"));
             Assert.Equal("Status: Error: old password was not accepted by the processor", ChangePass("QQQQ", "WXYZ", "WXYZ"));
             Assert.Equal("Status: Password Changed", ChangePass(Password, "wxyz", "WXYZ"));
+            Meters();
             Assert.False(coms.LoginUser(Password));
+            Meters();
             Assert.True(coms.LoginUser("WXYZ"));
         }
 
         [Fact]
         public void LapsedSessionIsNoticed()
         {
-            Connect(StartUnit("/dev/ttyUSB3", "1"));
+            Connect(StartUnit("/dev/ttyUSB6", "1"));
             Type(form, "loginTextBox", Password);
             Click(form, "loginButton");
             Assert.Equal("Logged-in", Text(form, "logcheckLabel"));
@@ -152,8 +173,7 @@ namespace WelroTo.Tests
         public void UpdateWizardUploadsAndTheUnitReportsTheNewVersion()
         {
             string manifest = File.ReadAllText(Path.Combine(Application.StartupPath, "Lib", "DspUpdate", "manifest.txt"));
-            Connect(StartUnit("/dev/ttyUSB4"));
-            form.updateVersionText(coms.Version());
+            Connect(StartUnit("/dev/ttyUSB7"));
             Assert.True(coms.LoginUser(Password));
 
             DspUpdateWizard wizard = new DspUpdateWizard(form, coms);
@@ -198,7 +218,7 @@ namespace WelroTo.Tests
             return Environment.GetEnvironmentVariable(name) ?? fallback;
         }
 
-        /// <summary>Starts one more unit on port through with-unit.sh --start; Dispose stops it.</summary>
+        /// <summary>Starts a unit on port through with-unit.sh --start; Dispose stops it.</summary>
         private string StartUnit(string port, string idle = "1800")
         {
             ProcessStartInfo start = new ProcessStartInfo("sh", Env("UNIT_SCRIPT", "stubs/processor/with-unit.sh") + " --start")
@@ -216,11 +236,25 @@ namespace WelroTo.Tests
             return port;
         }
 
+        /// <summary>Connects as the Connect button does, apart from loading the presets.</summary>
         private void Connect(string port)
         {
             Defaults.Instance.PortName = port;
             coms.Connect(ConnectType.Serial);
             Assert.True(coms.Connected);
+            form.updateVersionText(coms.Version());
+            coms.StartBars();
+            Meters();
+        }
+
+        /// <summary>
+        /// Waits until restarted meters run: LoginUser stops them only when they already do, so a
+        /// login sent sooner than a user could click would share the port with the meter reader.
+        /// </summary>
+        private void Meters()
+        {
+            while (!Get<bool>(coms, "meter_running"))
+                Thread.Sleep(10);
         }
 
         private string ChangePass(string old, string pnew, string retype)
@@ -255,8 +289,9 @@ namespace WelroTo.Tests
         }
 
         /// <summary>Shows dialog modally, runs act inside it and closes it if act left it open.</summary>
-        private static DialogResult Modal(Form dialog, Action act)
+        private DialogResult Modal(Form dialog, Action act)
         {
+            expected = dialog;
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
             timer.Tick += delegate
             {
@@ -269,25 +304,6 @@ namespace WelroTo.Tests
             DialogResult result = dialog.ShowDialog();
             timer.Dispose();
             return result;
-        }
-
-        /// <summary>Runs act, cancelling any dialog it opens; returns the titles of those dialogs.</summary>
-        private static List<string> Dialogs(Action act)
-        {
-            List<string> seen = new List<string>();
-            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 500 };
-            timer.Tick += delegate
-            {
-                foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                {
-                    seen.Add(open.Text);
-                    open.DialogResult = DialogResult.Cancel;
-                }
-            };
-            timer.Start();
-            act();
-            timer.Dispose();
-            return seen;
         }
     }
 }

@@ -33,7 +33,7 @@ namespace WelroTo.Tests
         private readonly List<string> units = new List<string>();
         private readonly System.Windows.Forms.Timer guard = new System.Windows.Forms.Timer { Interval = 1000 };
         private readonly List<string> dialogs = new List<string>();
-        private Form expected;
+        private Type expected;
 
         /// <summary>A dialog the test does not expect is cancelled (and named by Dispose) instead of blocking the run.</summary>
         public UnitTests()
@@ -42,7 +42,7 @@ namespace WelroTo.Tests
             coms = Get<Coms>(form, "coms");
             guard.Tick += delegate
             {
-                foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f != expected && !f.InvokeRequired).ToList())
+                foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.GetType() != expected && !f.InvokeRequired).ToList())
                 {
                     dialogs.Add(open.Text);
                     open.DialogResult = DialogResult.Cancel;
@@ -175,18 +175,7 @@ namespace WelroTo.Tests
             string manifest = File.ReadAllText(Path.Combine(Application.StartupPath, "Lib", "DspUpdate", "manifest.txt"));
             Connect(StartUnit("/dev/ttyUSB7"));
             Assert.True(coms.LoginUser(Password));
-
-            DspUpdateWizard wizard = new DspUpdateWizard(form, coms);
-            wizard.Show();
-            Click(wizard, "updateNextButton");
-            Button next = Get<Button>(wizard, "updateNextButton");
-            for (int i = 0; i < 1200 && !next.Enabled; i++)
-            {
-                Application.DoEvents();
-                Thread.Sleep(50);
-            }
-            Assert.Equal("Update Complete", Text(wizard, "warningGroupBox"));
-            wizard.Close();
+            Assert.Equal("Update Complete", UpdateWizard());
 
             coms.Connect(ConnectType.Serial);
             Assert.Contains("DSP Revision " + Regex.Match(manifest, @"version (\S+)").Groups[1].Value + " ", coms.Version());
@@ -200,12 +189,8 @@ namespace WelroTo.Tests
             try
             {
                 File.WriteAllText(manifest, Regex.Replace(text, @"_a\.s \d+", "_a.s 9999"));
-                DspUpdateWizard wizard = new DspUpdateWizard(form, coms);
-                wizard.Show();
-                Click(wizard, "updateNextButton");
-                Assert.Equal("Update Error", Text(wizard, "warningGroupBox"));
+                Assert.Equal("Update Error", UpdateWizard());
                 Assert.Contains("Stated line count is > actual for: ", Text(form, "logsTextBox"));
-                wizard.Close();
             }
             finally
             {
@@ -288,10 +273,39 @@ namespace WelroTo.Tests
                 .Invoke(Get<Button>(owner, button), new object[] { EventArgs.Empty });
         }
 
+        /// <summary>
+        /// Opens the update wizard with the Config page's button, presses Next and, once the wizard
+        /// offers Close, closes it; returns the wizard's last title.
+        /// </summary>
+        private string UpdateWizard()
+        {
+            string title = null;
+            expected = typeof(DspUpdateWizard);
+            System.Windows.Forms.Timer driver = new System.Windows.Forms.Timer { Interval = 20 };
+            driver.Tick += delegate
+            {
+                foreach (DspUpdateWizard wizard in Application.OpenForms.OfType<DspUpdateWizard>().ToList())
+                {
+                    Button next = Get<Button>(wizard, "updateNextButton");
+                    if (next.Text == "Next")
+                        Click(wizard, "updateNextButton");
+                    else if (next.Enabled)
+                    {
+                        title = Text(wizard, "warningGroupBox");
+                        wizard.Close();
+                    }
+                }
+            };
+            driver.Start();
+            Click(form, "updateDspButton");
+            driver.Dispose();
+            return title;
+        }
+
         /// <summary>Shows dialog modally, runs act inside it and closes it if act left it open.</summary>
         private DialogResult Modal(Form dialog, Action act)
         {
-            expected = dialog;
+            expected = dialog.GetType();
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
             timer.Tick += delegate
             {

@@ -1,6 +1,9 @@
 using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -72,19 +75,34 @@ namespace WelroTo.Tests
             }
         }
 
+        /// <summary>
+        /// The port chosen is a serial node with nothing behind it, whatever other ports exist.
+        /// </summary>
         [Fact]
         public void ConnectWithNoProcessorReportsAndStaysConnect()
         {
-            using (MainForm form = new MainForm(null))
+            const string port = "/dev/ttyUSB9";
+            Process silent = Process.Start("socat", "pty,link=" + port + ",raw,echo=0 \"SYSTEM:sleep 60\"");
+            try
             {
-                form.Show();
-                Button connect = Find<Button>(form, "connect_btn");
+                for (int i = 0; i < 100 && !File.Exists(port); i++)
+                    Thread.Sleep(100);
+                Defaults.Instance.PortName = port;
+                using (MainForm form = new MainForm(null))
+                {
+                    form.Show();
+                    Button connect = Find<Button>(form, "connect_btn");
 
-                connect.PerformClick();
-                Assert.Equal("Connect", connect.Text);
-                Assert.StartsWith("Status: Coms.", Find<Label>(form, "statusLabel").Text);
-                Assert.Equal("Disconnected", Find<Label>(form, "connectedLabel").Text);
-                form.Close();
+                    connect.PerformClick();
+                    Assert.Equal("Connect", connect.Text);
+                    Assert.StartsWith("Status: Coms.", Find<Label>(form, "statusLabel").Text);
+                    Assert.Equal("Disconnected", Find<Label>(form, "connectedLabel").Text);
+                    form.Close();
+                }
+            }
+            finally
+            {
+                silent.Kill();
             }
         }
     }

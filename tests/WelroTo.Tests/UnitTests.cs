@@ -14,9 +14,6 @@ using EvnoTra.Preset;
 using EvnoTra.Utils;
 using Xunit;
 
-// The forms share Defaults.Instance (port name, mode) and the serial nodes: tests run one at a time.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace WelroTo.Tests
 {
     /// <summary>

@@ -372,6 +372,8 @@ namespace Processor
                 }
                 else
                 {
+                    // Writing a data line to flash takes the unit a moment.
+                    Thread.Sleep(10);
                     load_lines++;
                     Send("ok\r\n");
                 }

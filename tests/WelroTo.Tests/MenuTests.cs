@@ -102,7 +102,7 @@ namespace WelroTo.Tests
             }
             finally
             {
-                silent.Kill();
+                Process.Start("kill", silent.Id.ToString()).WaitForExit();
             }
         }
     }

@@ -30,7 +30,7 @@ namespace WelroTo.Tests
         private readonly List<string> units = new List<string>();
         private readonly System.Windows.Forms.Timer guard = new System.Windows.Forms.Timer { Interval = 1000 };
         private readonly List<string> dialogs = new List<string>();
-        private Type expected;
+        private Type expected, answered;
 
         /// <summary>A dialog the test does not expect is cancelled (and named by Dispose) instead of blocking the run.</summary>
         public UnitTests()
@@ -39,7 +39,7 @@ namespace WelroTo.Tests
             coms = Get<Coms>(form, "coms");
             guard.Tick += delegate
             {
-                foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.GetType() != expected && !f.InvokeRequired).ToList())
+                foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.GetType() != expected && f.GetType() != answered && !f.InvokeRequired).ToList())
                 {
                     dialogs.Add(open.Text);
                     open.DialogResult = DialogResult.Cancel;
@@ -178,6 +178,17 @@ namespace WelroTo.Tests
             Assert.Contains("DSP Revision " + Regex.Match(manifest, @"version (\S+)").Groups[1].Value + " ", coms.Version());
         }
 
+        [Theory]
+        [InlineData(true, "Shutdown", "Status: Update Cancelled")]
+        [InlineData(false, "Update Complete", "Status: Update Complete")]
+        public void CancelDuringTheUploadAsksAndStopsOnlyWhenConfirmed(bool confirm, string title, string status)
+        {
+            Connect(StartUnit("/dev/ttyUSB8"));
+            Assert.True(coms.LoginUser(Password));
+            Assert.Equal(title, UpdateWizard(cancel: true, confirm: confirm));
+            Assert.StartsWith(status, Text(form, "statusLabel"));
+        }
+
         [Fact]
         public void UpdateStopsWhenTheManifestNamesMoreLinesThanAFileHolds()
         {
@@ -272,21 +283,31 @@ namespace WelroTo.Tests
 
         /// <summary>
         /// Opens the update wizard with the Config page's button, presses Next and, once the wizard
-        /// offers Close, closes it; returns the wizard's last title.
+        /// offers Close, closes it; returns the wizard's last title. With cancel, the button is
+        /// pressed again during the upload and the question it asks is answered OK or Cancel.
         /// </summary>
-        private string UpdateWizard()
+        private string UpdateWizard(bool cancel = false, bool confirm = true)
         {
             string title = null;
             expected = typeof(DspUpdateWizard);
+            answered = cancel ? typeof(MessageForm) : null;
             System.Windows.Forms.Timer driver = new System.Windows.Forms.Timer { Interval = 20 };
             driver.Tick += delegate
             {
+                foreach (MessageForm question in Application.OpenForms.OfType<MessageForm>().ToList())
+                    Click(question, confirm ? "messageOkButton" : "messageCancelButton");
                 foreach (DspUpdateWizard wizard in Application.OpenForms.OfType<DspUpdateWizard>().ToList())
                 {
                     Button next = Get<Button>(wizard, "updateNextButton");
                     if (next.Text == "Next")
                         Click(wizard, "updateNextButton");
-                    else if (next.Enabled)
+                    else if (cancel && next.Text == "Cancel" && Get<ProgressBar>(wizard, "updateProgressBar").Value > 20)
+                    {
+                        // Pressed after this tick, so the driver goes on ticking while the question is open.
+                        cancel = false;
+                        wizard.BeginInvoke((MethodInvoker)delegate { Click(wizard, "updateNextButton"); });
+                    }
+                    else if (next.Text == "Close")
                     {
                         title = Text(wizard, "warningGroupBox");
                         wizard.Close();

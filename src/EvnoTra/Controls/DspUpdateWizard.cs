@@ -659,10 +659,9 @@ namespace EvnoTra.Controls
 		#region Update Processing Methods
 		public void StartUpdate()
 		{
-			// The button stays disabled during the upload. Shutdown re-enables it once the update
+			// During the upload the button cancels it. Shutdown makes it Close once the update
 			// ends.
-			updateNextButton.Text = "Close";
-			updateNextButton.Enabled = false;
+			updateNextButton.Text = "Cancel";
 			updateCancelButton.Visible = false;
 			progressGroupBox.Show();
 			warningGroupBox.Hide();
@@ -743,6 +742,9 @@ namespace EvnoTra.Controls
 
 					foreach (string l in lines)
 					{
+						// While the cancel question is open the line waits instead of being skipped.
+						while (Pause && !stop_update_thread.WaitOne(100, true)) { }
+
 						if (!stop_update_thread.WaitOne(0, true))
 						{
 							if (!Pause)

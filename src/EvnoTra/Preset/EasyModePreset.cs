@@ -245,27 +245,12 @@ namespace EvnoTra.Preset
 
         public PresetItem GetItem(string param)
         {
-            foreach (PresetItem p in items)
-            {
-                if (p.Param.Equals(param))
-                {
-                    return p;
-                }
-            }
-
-            return null;
+            return ExpertModePreset.FindItem(items, param);
         }
 
         public String FormatLog()
         {
-            String log = String.Concat("Preset: ", name);
-
-            foreach (PresetItem p in items)
-            {
-                log = String.Concat(log, "\r\n", p.Param, " ", p.Value);
-            }
-
-            return log;
+            return ExpertModePreset.FormatLog(name, items);
         }
 
         /// <summary>

@@ -99,6 +99,34 @@ namespace EvnoTra.Preset
             return a.Equals(b);
         }
 
+        internal static PresetItem FindItem(ArrayList items, String param)
+        {
+            foreach (PresetItem p in items)
+            {
+                if (p.Param.Equals(param))
+                {
+                    return p;
+                }
+            }
+
+            return null;
+        }
+
+        /// <summary>
+        /// The name, then one "param value" line an item.
+        /// </summary>
+        internal static String FormatLog(String name, ArrayList items)
+        {
+            String log = String.Concat("Preset: ", name);
+
+            foreach (PresetItem p in items)
+            {
+                log = String.Concat(log, "\r\n", p.Param, " ", p.Value);
+            }
+
+            return log;
+        }
+
         #endregion Shared Members
 
         #region Public Members
@@ -232,27 +260,12 @@ namespace EvnoTra.Preset
 
         public PresetItem GetItem(string param)
         {
-            foreach (PresetItem p in items)
-            {
-                if (p.Param.Equals(param))
-                {
-                    return p;
-                }
-            }
-
-            return null;
+            return FindItem(items, param);
         }
 
         public String FormatLog()
         {
-            String log = String.Concat("Preset: ", name);
-
-            foreach (PresetItem p in items)
-            {
-                log = String.Concat(log, "\r\n", p.Param, " ", p.Value);
-            }
-
-            return log;
+            return FormatLog(name, items);
         }
 
         public ArrayList FormatTable()

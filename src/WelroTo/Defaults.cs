@@ -35,10 +35,11 @@ namespace WelroTo
 			string text = string.Empty;
 			try
 			{
-				IOStreamController iOStreamController = new ComsDefaultsStream();
-				iOStreamController.Open("\\Defaults.def");
-				text = iOStreamController.Read();
-				iOStreamController.Dispose();
+				using (IOStreamController iOStreamController = new ComsDefaultsStream())
+				{
+					iOStreamController.Open("\\Defaults.def");
+					text = iOStreamController.Read();
+				}
 			}
 			catch (Exception ex)
 			{
@@ -125,16 +126,19 @@ namespace WelroTo
 					ex4.WriteToFile("There was a error reading the Defaults file.");
 				}
 			}
+			// The skin flags follow the file whichever property reads it first.
+			this.orig_skin = (this.isskinned = this.ApplySkin.Equals("True"));
 			this.DefaultsRead = true;
 		}
 		public void WriteDefaults()
 		{
 			try
 			{
-				IOStreamController iOStreamController = new ComsDefaultsStream();
-				iOStreamController.Open("\\Defaults.def");
-				iOStreamController.Write("//-- Defaults.def file. Do Not Edit --//\r\n\r\nComPort: " + this.portname + "\r\nMode: " + this.GetMode() + "\r\nMeterSpeed: " + this.GetMeterSpeed() + "\r\nApplySkin: " + this.applyskin);
-				iOStreamController.Dispose();
+				using (IOStreamController iOStreamController = new ComsDefaultsStream())
+				{
+					iOStreamController.Open("\\Defaults.def");
+					iOStreamController.Write("//-- Defaults.def file. Do Not Edit --//\r\n\r\nComPort: " + this.portname + "\r\nMode: " + this.GetMode() + "\r\nMeterSpeed: " + this.GetMeterSpeed() + "\r\nApplySkin: " + this.applyskin);
+				}
 			}
 			catch (Exception ex)
 			{

@@ -659,6 +659,10 @@ namespace WelroTo
                                 ShutDown();
                                 Application.Restart();
                             }
+                            else
+                            {
+                                message.Dispose();
+                            }
                         }
                         else
                         {
@@ -699,6 +703,10 @@ namespace WelroTo
                                 Defaults.Instance.IsSkinned = false;
                                 ShutDown();
                                 Application.Restart();
+                            }
+                            else
+                            {
+                                message.Dispose();
                             }
                         }
                         else

@@ -505,7 +505,7 @@ namespace WelroTo
 
                 wbLimitLeftBarsControl.LimitLevel = barChars[8];
 
-                if (gated[2].Equals('_'))
+                if (gated[3].Equals('_'))
                 {
                     hfLimitLeftBarsControl.LimiterBarOff = true;
                 }

@@ -175,6 +175,7 @@ namespace WelroTo
             // that case the dialog is not shown.
             if (!dsp_update.Disposing && !dsp_update.IsDisposed)
                 dsp_update.ShowDialog();
+            dsp_update.Dispose();
             Defaults.Instance.Delay = true;
             }
 
@@ -914,6 +915,7 @@ namespace WelroTo
             factoryPresetLabel.Enabled = false;
             customPresetLabel.Enabled = false;
             presetText.Enabled = false;
+            loadSetupCheckBox.Enabled = false;
             }
 
         /// <summary>
@@ -989,9 +991,9 @@ namespace WelroTo
 
         private void MainForm_KeyDown(object sender, KeyEventArgs e)
             {
-            // Ctrl+Z undoes the same way as the button. It fires even when the stack is empty, so
-            // p_control.PopStack must cope with that case.
-            if (e.KeyCode == Keys.Z && e.Control == true)
+            // Ctrl+Z undoes the same way as the button, and only while the button is enabled, so
+            // not after a logout.
+            if (e.KeyCode == Keys.Z && e.Control == true && undoButton.Enabled)
                 {
                 PopStack();
                 e.Handled = true;

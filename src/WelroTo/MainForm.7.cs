@@ -132,6 +132,8 @@ namespace WelroTo
                         }
                     }
                 }
+                // A failed multi-line item breaks out before its own MultiLineOff.
+                echo_controller.MultiLineOff();
                 if (!coms.Connected)
                 {
                     success = false;
@@ -747,7 +749,7 @@ namespace WelroTo
             }
             catch (Exception e)
             {
-                UpdateLog("Shutdown Exception [" + e.InnerException.GetType().Name + "[" + e.Message + "]");
+                UpdateLog("Shutdown Exception [" + (e.InnerException ?? e).GetType().Name + "[" + e.Message + "]");
             }
             view_log.Close();
         }

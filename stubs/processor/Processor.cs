@@ -464,7 +464,7 @@ namespace Processor
                         agc, agc * (0.5 + Number(agc > 0 ? "agcpslop" : "agcnslop") / 12), comp, comp * 0.8,
                         wb, wb * 0.7, hf, hf * 0.7,
                     };
-                    string gating = new string(new char[] { agc_gated ? 'g' : '-', '-', !limiting ? '_' : wb_gated ? 'g' : '-', '-' });
+                    string gating = new string(new char[] { agc_gated ? 'g' : '-', '-', !limiting ? '_' : wb_gated ? 'g' : '-', !limiting ? '_' : '-' });
                     if (metering)
                     {
                         Send(string.Join(" ", values.Select(v => Math.Max(v, -60).ToString("+0.00;-0.00;+0.00", Inv))) + " " + gating + "\r\n");

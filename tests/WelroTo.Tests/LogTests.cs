@@ -38,7 +38,8 @@ namespace WelroTo.Tests
         {
             IOStreamController file = new LogFileStream();
             file.Open("\\SessionLogs.txt");
-            file.Write("LOG START: 01/02/2020 10:00:00\r\nolder run\r\nLOG CLOSE: 01/02/2020 10:05:00\r\n");
+            // The file's last line has no line end, as a hand-edited file may have.
+            file.Write("LOG START: 01/02/2020 10:00:00\r\nolder run\r\nLOG CLOSE: 01/02/2020 10:05:00");
             file.Dispose();
 
             LogView log = new LogView(form);

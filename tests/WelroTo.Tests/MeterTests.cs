@@ -79,7 +79,7 @@ namespace WelroTo.Tests
                         Assert.Equal((bar.Key, bar.Value.Item1, bar.Value.Item2), (bar.Key, drawn.top, drawn.color.ToArgb()));
                     }
 
-                    form.updateBars("-40.00 -12.00 -20.00 -5.00 +6.00 +1.50 -1.00 +0.00 -3.00 -1.00 -9.00 +0.00 --_-");
+                    form.updateBars("-40.00 -12.00 -20.00 -5.00 +6.00 +1.50 -1.00 +0.00 -3.00 -1.00 -9.00 +0.00 --__");
                     Assert.Equal(white, Drawn(form, agc).color.ToArgb());
                     Assert.Equal(off, Drawn(form, wb).color.ToArgb());
                     Assert.Equal(off, Drawn(form, hf).color.ToArgb());

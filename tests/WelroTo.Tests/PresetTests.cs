@@ -1,6 +1,9 @@
 using System;
 using System.Collections;
+using System.IO;
 using System.Linq;
+using System.Windows.Forms;
+using EvnoTra.FileIO;
 using EvnoTra.Preset;
 using EvnoTra.Utils;
 using Xunit;
@@ -163,6 +166,46 @@ namespace WelroTo.Tests
             undo.Push(first);
             undo.ClearStack();
             Assert.Equal(0, undo.Size);
+        }
+
+        /// <summary>Runs act, which opens a file dialog, and answers the dialog with path as the user types it.</summary>
+        static void Answer(string path, Action act)
+        {
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+                if (dialog == null)
+                    return;
+                timer.Stop();
+                Control[] all = dialog.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(c.Controls.Cast<Control>())).ToArray();
+                all.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                all.OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save").PerformClick();
+            };
+            timer.Start();
+            act();
+            timer.Dispose();
+        }
+
+        [Fact]
+        public void PresetSavedToAnotherFolderIsWrittenAndOpenedThere()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "welroto-other-folder", "Elsewhere.ampf");
+            Directory.CreateDirectory(Path.GetDirectoryName(file));
+            File.Delete(file);
+            using (MainForm form = new MainForm(null))
+            {
+                Defaults.Instance.CurrentMode = ModeType.Expert;
+                PresetFileIO file_io = new PresetFileIO(form);
+                Answer(file, () => file_io.SavePresetToFile(new ExpertModePreset(ShowReply)));
+                Assert.True(File.Exists(file));
+                Assert.False(File.Exists(Path.Combine(new CustomExpertModeStream().FolderPath().Replace('\\', '/'), "Elsewhere.ampf")));
+
+                IPreset opened = null;
+                Answer(file, () => opened = file_io.OpenPresetFile());
+                Assert.Equal("Elsewhere", opened.Name);
+                Assert.Equal(new ExpertModePreset(ShowReply).FormatFile(), opened.FormatFile());
+            }
         }
 
         [Fact]

@@ -44,7 +44,10 @@ namespace WelroTo.Tests
         {
             string help = Path.Combine(Application.StartupPath, "Lib", "Help");
             MainForm form = new MainForm(null);
-            Assert.Equal(File.ReadAllText(Path.Combine(help, "AmproUnlock.rtf")), new HelpText(form).AmproUnlock);
+            HelpText text = new HelpText(form);
+            Assert.Equal(File.ReadAllText(Path.Combine(help, "AmproUnlock.rtf")), text.AmproUnlock);
+            Assert.Equal(File.ReadAllText(Path.Combine(help, "EasyMode.rtf")), text.EasyMode);
+            Assert.Equal(File.ReadAllText(Path.Combine(help, "ExpertMode.rtf")), text.ExpertMode);
             Assert.StartsWith("The processing pages are locked", form.Controls.Find("unlockRichTextBox", true)[0].Text);
             form.Dispose();
 
@@ -68,6 +71,14 @@ namespace WelroTo.Tests
                 Assert.Equal(ok ? DialogResult.OK : DialogResult.Cancel, message.DialogResult);
                 message.Dispose();
             }
+        }
+
+        [Fact]
+        public void PresetPanelDrawsNothingBeforeAListIsSet()
+        {
+            using (PresetPanelText panel = new PresetPanelText())
+            using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(panel.Width, panel.Height))
+                panel.DrawToBitmap(bitmap, panel.ClientRectangle);
         }
 
         [Fact]

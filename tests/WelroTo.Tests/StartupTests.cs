@@ -62,10 +62,11 @@ namespace WelroTo.Tests
             defaults.Meterspeed = MeterSpeed.Fps25;
             defaults.CurrentMode = ModeType.Expert;
             defaults.IsSkinned = true;
-            // The next read starts from the file, as the next start of the program does.
+            // The next read starts from the file, as the next start of the program does, whichever
+            // setting is read first.
             defaults.DefaultsRead = false;
-            Assert.False(defaults.IsSkinned);
             Assert.Equal(MeterSpeed.Fps3, defaults.Meterspeed);
+            Assert.False(defaults.IsSkinned);
             Assert.Equal(ModeType.Easy, defaults.CurrentMode);
         }
 

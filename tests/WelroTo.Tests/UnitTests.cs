@@ -82,6 +82,7 @@ namespace WelroTo.Tests
             Assert.True(Defaults.Instance.IsModeEasy);
             Assert.Equal("lastsaved", Get<PresetController>(form, "p_control").GetFactoryName(0));
             Assert.Equal("4.00dB", Text(form, "easyAingainTextBox"));
+            Assert.False(Get<PresetController>(form, "p_control").UpdateUndoStack("agcmaxg 12.00"));
 
             Click(form, "connect_btn");
             Assert.False(coms.Connected);
@@ -152,6 +153,31 @@ namespace WelroTo.Tests
             Assert.False(coms.LoginUser(Password));
             Meters();
             Assert.True(coms.LoginUser("WXYZ"));
+            Meters();
+            coms.Logout();
+            Assert.Equal(3, coms.ChangePassword("WXYZ", "ABCD"));
+        }
+
+        [Fact]
+        public void MetersStartedOnALostUnitCloseTheLinkAndLaterUpdateStepsFail()
+        {
+            string port = StartUnit("/dev/ttyUSB10");
+            Connect(port);
+            coms.StopBars();
+            Process.Start("kill", units[0]).WaitForExit();
+            while (File.Exists(port))
+                Thread.Sleep(10);
+            coms.StartBars();
+            Thread bars = Get<Thread>(coms, "bars_thread");
+            Stopwatch watch = Stopwatch.StartNew();
+            while (bars.IsAlive && watch.ElapsedMilliseconds < 10000)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+            Assert.False(bars.IsAlive);
+            Assert.False(coms.Connected);
+            Assert.False(coms.UpdateUpload("m 0"));
         }
 
         [Fact]

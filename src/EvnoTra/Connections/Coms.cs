@@ -131,7 +131,7 @@ namespace EvnoTra.Connections
                     // The session was never established, so ConnectClose only releases the port
                     // and skips the logout and state save done by Shutdown.
                     ConnectClose("Coms.Connect Exception ["
-                        + e.InnerException.GetType().Name + "]["
+                        + (e.InnerException ?? e).GetType().Name + "]["
                         + e.Message + "]");
                     return;
                 }
@@ -862,9 +862,10 @@ namespace EvnoTra.Connections
         /*---------------------------------------------------------------------*/
         public int ChangePassword(string pold, string pnew)
         {
-            int ret_value = 0;
+            int ret_value = 3;
             if (serial_coms != null && Allowed)
             {
+                ret_value = 0;
                 StopBars();
                 string echo = string.Empty;
 
@@ -916,8 +917,8 @@ namespace EvnoTra.Connections
                 }
             }
 
-            // After a comms failure the connection is already closed, so metering is not
-            // restarted.
+            // After a comms failure the connection is already closed, and while not logged in
+            // metering was never stopped, so it is not restarted.
             if( ret_value != 3 )
                 StartBars();
 
@@ -1044,7 +1045,7 @@ namespace EvnoTra.Connections
                 catch (Exception e)
                 {
                     Close("Coms.UpdateWrite Exception ["
-                        + e.InnerException.GetType().Name + "]["
+                        + (e.InnerException ?? e).GetType().Name + "]["
                         + e.Message + "]Write Aborted",
                         Utils.ErrorType.StatusLog );
                     return false;
@@ -1254,8 +1255,8 @@ namespace EvnoTra.Connections
             if (WriteCommand(this.meterSpeed))
             {
                 // meter_running becomes true only after the speed command is written. If that
-                // write fails, this thread ends without setting bars_thread_stopped, and StopBars
-                // then relies on IsAlive going false.
+                // write fails, WriteCommand's Close runs StopBars on this thread, which then does
+                // not wait, and this thread ends without setting bars_thread_stopped.
                 this.meter_running = true;
                 echo = string.Empty;
                 do
@@ -1269,7 +1270,7 @@ namespace EvnoTra.Connections
                     catch (Exception e)
                     {
                         echo = "Coms.Run Exception ["
-                            + e.InnerException.GetType().Name + "]["
+                            + (e.InnerException ?? e).GetType().Name + "]["
                             + e.Message + "]";
 
                         // A read failure, including a read timeout, ends the loop and then tears
@@ -1278,9 +1279,8 @@ namespace EvnoTra.Connections
                     }
                 } while (!stop_bars_thread.WaitOne(0, true));
 
-                // This must be set before Close below. Close runs Shutdown, which runs StopBars on
-                // this same thread. That thread is still alive, so the wait loop exits only
-                // because this event is already signalled.
+                // This is set before Close below, so a StopBars already waiting on another thread
+                // returns. Close runs Shutdown, whose StopBars on this thread does not wait.
                 bars_thread_stopped.Set();
                 
                 if (!string.IsNullOrEmpty(echo))
@@ -1347,7 +1347,9 @@ namespace EvnoTra.Connections
             lock (close_lock)
             {
                 string error;
-                if (bars_thread != null && bars_thread.IsAlive)
+                // Close after a failed write on the bars thread runs this on that thread, which
+                // cannot wait for its own end.
+                if (bars_thread != null && bars_thread.IsAlive && bars_thread != Thread.CurrentThread)
                 {
                     stop_bars_thread.Set();
                     
@@ -1377,7 +1379,7 @@ namespace EvnoTra.Connections
                     catch (Exception e)
                     {
                         error = "Communications.StopBars Exception ["
-                            + e.InnerException.GetType().Name + "]["
+                            + (e.InnerException ?? e).GetType().Name + "]["
                             + e.Message + "]";
                         
                         form.Invoke(form.blanketErrorReport,

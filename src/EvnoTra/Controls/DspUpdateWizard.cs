@@ -473,6 +473,7 @@ namespace EvnoTra.Controls
 			{
 				if (dlg_form.ShowDialog() != DialogResult.OK)
 				{
+					dlg_form.Dispose();
 					return (Pause = false);
 				}
 				else

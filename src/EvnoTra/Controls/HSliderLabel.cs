@@ -93,17 +93,17 @@ namespace EvnoTra.Controls
         }//InitializeComponent
 
         /// <summary>
-        /// Always returns a fresh Verdana 7pt font, so a Font set on the control from outside has
+        /// Always returns the same Verdana 7pt font, so a Font set on the control from outside has
         /// no effect on the labels.
         /// </summary>
         public override Font Font
         {
             get
             {
-                System.Drawing.Font verdana7pt = new System.Drawing.Font("Verdana", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
                 return verdana7pt;
             }
         }//Font
+        private System.Drawing.Font verdana7pt = new System.Drawing.Font("Verdana", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 
         //Determines where the tick marks will occur on the slider with a label.
         [Description("Sets the type of slider label tick type. AllTickMarks labels every tick, HalfTickMarks labels every other tick")]
@@ -406,7 +406,7 @@ namespace EvnoTra.Controls
                     }
                     // Drawn for every index, labelled or not, as a 5 px line reaching the bottom
                     // edge of the control.
-                    e.Graphics.DrawLine(new Pen(Color.DarkSlateGray, 1), (float)(Math.Round(xVal) + 13), this.Height - 5, (float)(Math.Round(xVal) + 13), this.Height);
+                    e.Graphics.DrawLine(Pens.DarkSlateGray, (float)(Math.Round(xVal) + 13), this.Height - 5, (float)(Math.Round(xVal) + 13), this.Height);
                     // Both position and value advance on every tick, including unlabelled ones, so
                     // later labels stay aligned with their ticks.
                     xVal = xVal + xScale;

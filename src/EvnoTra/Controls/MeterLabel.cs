@@ -48,8 +48,9 @@ namespace EvnoTra.Controls {
 		public override Font Font {
 			// The getter ignores any assigned or ambient font, so the labels always draw in 7pt
 			// Verdana.
-			get { return new System.Drawing.Font("Verdana", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0))); }
+			get { return verdana7pt; }
 		}
+		private System.Drawing.Font verdana7pt = new System.Drawing.Font("Verdana", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 
 		/// <summary>
 		/// Draws the meter labels in the correct positions on the form

@@ -7,6 +7,7 @@ namespace EvnoTra.Controls {
 	internal partial class PresetPanelText : System.Windows.Forms.UserControl {
 		ArrayList alist = new ArrayList();
 		string error = string.Empty;
+		Font verdana = new Font("Verdana", 7f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
 
 		public PresetPanelText() {
 			InitializeComponent();
@@ -28,10 +29,10 @@ namespace EvnoTra.Controls {
 		}
 
 		/// <summary>
-		/// Returns a new Font on every read. PaintGrid uses it for every name and value.
+		/// Returns the same Verdana 7pt font on every read. PaintGrid uses it for every name and value.
 		/// </summary>
 		public override System.Drawing.Font Font {
-			get { return new Font("Verdana", 7f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0))); }
+			get { return verdana; }
 		}
 
 		protected override void OnPaint(PaintEventArgs e) {
@@ -48,8 +49,9 @@ namespace EvnoTra.Controls {
 			else {
 				presetErrorLabel.Visible = false;
 				presetErrorLabel.Text = string.Empty;
-				// Indexes 0 to 6 are read unchecked, so a shorter list throws during painting.
-				if(PresetList != null) {
+				// An empty list, as before any is assigned, draws nothing. Indexes 0 to 6 are read
+				// unchecked, so a shorter list throws during painting.
+				if(PresetList != null && PresetList.Count > 0) {
 					ArrayList temp = new ArrayList();
 					ArrayList plist = new ArrayList();
 					// Paint AGC params
@@ -117,19 +119,19 @@ namespace EvnoTra.Controls {
 
 			// Draw table border
 			Rectangle table1Rect = new Rectangle(0,0,table_width_minus_one,table_height_minus_one);
-			graphics.DrawRectangle(new Pen(Brushes.DimGray,1f),table1Rect);
+			graphics.DrawRectangle(Pens.DimGray,table1Rect);
 
 			// Draw the horizontal lines
 			int limit_val = list.Count;
 			int xvalue1 = 0;
 			int yvalue1 = individual_offset;
 			for(int l = 0; l < limit_val; l++) {
-				graphics.DrawLine(new Pen(Brushes.DimGray,1f),xvalue1,yvalue1,table_width_minus_one,yvalue1);
+				graphics.DrawLine(Pens.DimGray,xvalue1,yvalue1,table_width_minus_one,yvalue1);
 				yvalue1 += individual_offset;
 			}
 
 			// Draw the vertical line
-			graphics.DrawLine(new Pen(Brushes.DimGray,1f),(table_width_minus_one / 2) + 3,table_start,(table_width_minus_one / 2) + 3,table_height_minus_one);
+			graphics.DrawLine(Pens.DimGray,(table_width_minus_one / 2) + 3,table_start,(table_width_minus_one / 2) + 3,table_height_minus_one);
 
 			// Draw Title
 			if(!noheader) {
@@ -140,6 +142,7 @@ namespace EvnoTra.Controls {
 				float xcoord1 = (float)(table_width_minus_one - titleLength.Width) / 2;
 				float ycoord1 = (float)(row_height - titleLength.Height) / 2;
 				graphics.DrawString(header,verdanaBold,Brushes.DimGray,xcoord1,ycoord1);
+				verdanaBold.Dispose();
 			}
 
 			// Draw Param Names and Values

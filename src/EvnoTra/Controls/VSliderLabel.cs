@@ -78,17 +78,17 @@ namespace EvnoTra.Controls
         }//InitializeComponent
 
         /// <summary>
-        /// Always returns a fresh Verdana 7pt font, so a Font set on the control from outside has
+        /// Always returns the same Verdana 7pt font, so a Font set on the control from outside has
         /// no effect on the labels.
         /// </summary>
         public override Font Font
         {
             get
             {
-                System.Drawing.Font verdana7pt = new System.Drawing.Font("Verdana", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
                 return verdana7pt;
             }
         }//Font
+        private System.Drawing.Font verdana7pt = new System.Drawing.Font("Verdana", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 
         //Determines where the tick marks will occur on the slider with a label.
         [Description("Sets the type of slider label tick type. AllTickMarks labels every tick, HalfTickMarks labels every other tick")]
@@ -266,7 +266,7 @@ namespace EvnoTra.Controls
                 }
                 // Drawn for every index, labelled or not, as a 5 px line reaching the right edge
                 // of the control, level with the middle of the label text.
-                e.Graphics.DrawLine(new Pen(Color.DarkSlateGray, 1), this.Width - 5, (float)(Math.Round(yVal) + 6), this.Width, (float)(Math.Round(yVal) + 6));
+                e.Graphics.DrawLine(Pens.DarkSlateGray, this.Width - 5, (float)(Math.Round(yVal) + 6), this.Width, (float)(Math.Round(yVal) + 6));
                 yVal = yVal - yScale;
                 min = min + scale;
             }

@@ -6,8 +6,8 @@ namespace EvnoTra.FileIO
 {
     /// <summary>
     /// One folder and at most one open file in it; opening another file closes the one before.
-    /// File names may come with or without a leading backslash. ReadFile always returns the whole
-    /// file, whatever was written or read before.
+    /// File names may come with or without a leading backslash; a full path opens that file.
+    /// ReadFile always returns the whole file, whatever was written or read before.
     /// </summary>
     internal class IOStream : IDisposable
     {
@@ -64,7 +64,8 @@ namespace EvnoTra.FileIO
         private void OpenFile(string file_name, FileMode mode, FileAccess access)
         {
             this.CloseFile();
-            this.file_path = this.folder_path + "\\" + file_name.TrimStart('\\');
+            file_name = file_name.TrimStart('\\');
+            this.file_path = Path.IsPathRooted(file_name) ? file_name : this.folder_path + "\\" + file_name;
             this.fs = new FileStream(this.file_path, mode, access, FileShare.ReadWrite);
         }
 

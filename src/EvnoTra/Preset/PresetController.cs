@@ -235,6 +235,10 @@ namespace EvnoTra.Preset
                         UpdateControls(preset);
                         CURRENT_NAME = "lasteasy";
                     }
+                    else if (coms.Connected == true)
+                    {
+                        coms.StartBars();
+                    }
                 }
                 else
                 {
@@ -348,6 +352,10 @@ namespace EvnoTra.Preset
                         }
                         else
                         {
+                            if (coms.Connected == true)
+                            {
+                                coms.StartBars();
+                            }
                             form.blanketErrorReport("PresetController.PreviewFactoryPreset Error: Preset loaded but some of the controls were not updated", ErrorType.Preset);
                         }
                     }
@@ -667,11 +675,11 @@ namespace EvnoTra.Preset
 
             if (items.Length == 2)
             {
-                PresetItem p = new PresetItem(working_preset.GetItem(items[0]));
+                PresetItem p = working_preset.GetItem(items[0]);
 
                 if (p != null)
                 {
-                    undo_stack.Push(p);
+                    undo_stack.Push(new PresetItem(p));
 
                     working_preset.UpdatePreset(new PresetItem(p.Param, items[1], p.Id));
 
@@ -922,10 +930,14 @@ namespace EvnoTra.Preset
             }
 
             // Easy slot 0 gets a new instance built from the loaded default, not the default
-            // object itself, and its name is set explicitly.
-            EasyModePreset factory_default = new EasyModePreset(easy_default_file);
-            factory_default.Name = easy_default_file.Name; //store loaded preset name
-            easy_preset_list.AddFactory(factory_default, 0);
+            // object itself, and its name is set explicitly. Outside multi-mode Init left both
+            // unset.
+            if (WelroTo.Defaults.Instance.IsMultiMode == true)
+            {
+                EasyModePreset factory_default = new EasyModePreset(easy_default_file);
+                factory_default.Name = easy_default_file.Name; //store loaded preset name
+                easy_preset_list.AddFactory(factory_default, 0);
+            }
 
 
             //decide which mode to start in

@@ -24,11 +24,12 @@ namespace EvnoTra.Preset
 		{
 			try
 			{
-				IOStreamController iOStreamController = new EasyModeAppStream();
-				iOStreamController.Open("\\EasyAM.def");
-				string result = iOStreamController.Read();
-				iOStreamController.Dispose();
-				return result;
+				using (IOStreamController iOStreamController = new EasyModeAppStream())
+				{
+					iOStreamController.Open("\\EasyAM.def");
+					string result = iOStreamController.Read();
+					return result;
+				}
 			}
 			catch (Exception ex)
 			{
@@ -129,16 +130,16 @@ namespace EvnoTra.Preset
 				openFileDialog.DefaultExt = empty;
 				if (!(openFileDialog.ShowDialog() == DialogResult.Cancel) && !string.IsNullOrEmpty(openFileDialog.FileName))
 				{
-					// Only the file name reaches the stream; the folder chosen in the dialog is
-					// not passed on.
+					// The stream gets the whole path, so a file in another folder is read from
+					// there; the name is taken from the file name alone.
 					string fileName = Path.GetFileName(openFileDialog.FileName);
-					iOStreamController.Open(fileName);
+					iOStreamController.Open(openFileDialog.FileName);
 					text = iOStreamController.Read();
 					try
 					{
 						// The name is cut at the last extension match, so "Loud.ampf" becomes
 						// "Loud".
-						text2 = fileName.Remove(fileName.LastIndexOf(empty));
+						text2 = fileName.Remove(fileName.LastIndexOf(empty, StringComparison.OrdinalIgnoreCase));
 					}
 					catch (Exception ex)
 					{
@@ -207,9 +208,8 @@ namespace EvnoTra.Preset
 					saveFileDialog.DefaultExt = empty;
 					if (!(saveFileDialog.ShowDialog() == DialogResult.Cancel) && !string.IsNullOrEmpty(saveFileDialog.FileName))
 					{
-						// As with opening, only the file name is given to the stream.
-						string fileName = Path.GetFileName(saveFileDialog.FileName);
-						iOStreamController.Open(fileName);
+						// As with opening, the stream gets the whole path chosen in the dialog.
+						iOStreamController.Open(saveFileDialog.FileName);
 						iOStreamController.Write(text);
 					}
 				}

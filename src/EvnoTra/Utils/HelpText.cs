@@ -574,8 +574,8 @@ namespace EvnoTra.Utils
                             case "T50us":                   this.e_t50us            = read; break;
                             case "T75us":                   this.e_t75us            = read; break;
                             case "UpdateDsp":               this.e_upadatedsp       = read; break;
-                            case "EasyMode":                this.e_expertmode       = read; break;
-                            case "ExpertMode":              this.e_easymode         = read; break;
+                            case "EasyMode":                this.e_easymode         = read; break;
+                            case "ExpertMode":              this.e_expertmode       = read; break;
                             case "SaveCpu":                 this.e_savecpu          = read; break;
                             case "ApplySkin":               this.e_applyskin        = read; break;
                             case "RemoveSkin":              this.e_removeskin       = read; break;

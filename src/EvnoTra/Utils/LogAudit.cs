@@ -121,8 +121,13 @@ namespace EvnoTra.Utils
 			{
 				return string.Empty;
 			}
-			// Removing CR leaves "\n" as the only separator, which every offset below depends on.
+			// Removing CR leaves "\n" as the only separator, which every offset below depends on,
+			// and the last line gets one if it has none.
 			text = text.Replace("\r", string.Empty);
+			if (!text.EndsWith(this.nline))
+			{
+				text += this.nline;
+			}
 			this.FillPointerArray(text);
 			if (this.plist.Count == 0)
 			{

@@ -87,7 +87,7 @@ namespace EvnoTra.Controls.Utils
             // Example: divisor 10 and trackbar 125 give "12.50" plus the suffix in the text box.
             this.lastvalue = (decimal)this.trackbar.Value / (decimal)this.divisor;
 
-            this.textbox.Text = this.lastvalue.ToString("N2", this.invarient) + this.suffix;
+            this.textbox.Text = this.lastvalue.ToString("F2", this.invarient) + this.suffix;
         }
 
 
@@ -133,14 +133,14 @@ namespace EvnoTra.Controls.Utils
 
             decimal value = (decimal)this.trackbar.Value / (decimal)this.divisor;
 
-            this.textbox.Text = value.ToString("N2", this.invarient) + this.suffix;
+            this.textbox.Text = value.ToString("F2", this.invarient) + this.suffix;
         }
 
         public void MouseUp()
         {
             decimal value = (decimal)this.trackbar.Value / (decimal)this.divisor;
 
-            string set_string = this.parameter + " " + value.ToString("N2", this.invarient) + IncludeCutchars();
+            string set_string = this.parameter + " " + value.ToString("F2", this.invarient) + IncludeCutchars();
 
             // lastvalue and the undo stack change only after the unit accepts the set, so a failed
             // send leaves both at the previous value.
@@ -149,7 +149,7 @@ namespace EvnoTra.Controls.Utils
                 //-- If there was a communications error, try to restore the GUI parameters to the original set ones
                 this.trackbar.Value = Convert.ToInt32(Math.Round(this.lastvalue * this.divisor, 0));
 
-                this.textbox.Text = this.lastvalue.ToString("N2", this.invarient) + this.suffix;
+                this.textbox.Text = this.lastvalue.ToString("F2", this.invarient) + this.suffix;
                 return;
             }
 
@@ -179,7 +179,7 @@ namespace EvnoTra.Controls.Utils
                     ErrorType.Status
                 );
 
-                this.textbox.Text = this.lastvalue.ToString("N2", this.invarient) + this.suffix;
+                this.textbox.Text = this.lastvalue.ToString("F2", this.invarient) + this.suffix;
                 return;
             }
 
@@ -187,11 +187,11 @@ namespace EvnoTra.Controls.Utils
             // 123.4 and then sets the slider to 123.
             if (scaled_value <= this.actual_maximum && scaled_value >= this.actual_minimum)
             {
-                string set_string = this.parameter + " " + value.ToString("N2", this.invarient) + IncludeCutchars();
+                string set_string = this.parameter + " " + value.ToString("F2", this.invarient) + IncludeCutchars();
 
                 if (! this.coms.AutoSet(set_string))
                 {
-                    this.textbox.Text = this.lastvalue.ToString("N2", this.invarient) + this.suffix;
+                    this.textbox.Text = this.lastvalue.ToString("F2", this.invarient) + this.suffix;
                     return;
                 }
 
@@ -199,7 +199,7 @@ namespace EvnoTra.Controls.Utils
 
                 this.trackbar.Value = trackbarvalue;
 
-                this.textbox.Text = value.ToString("N2", this.invarient) + this.suffix;
+                this.textbox.Text = value.ToString("F2", this.invarient) + this.suffix;
 
                 this.form.updateUndoStack(set_string);
             }
@@ -211,7 +211,7 @@ namespace EvnoTra.Controls.Utils
                     ErrorType.Status
                 );
 
-                this.textbox.Text = this.lastvalue.ToString("N2", this.invarient) + this.suffix;
+                this.textbox.Text = this.lastvalue.ToString("F2", this.invarient) + this.suffix;
             }
         }
 
@@ -289,7 +289,7 @@ namespace EvnoTra.Controls.Utils
             {
                 this.trackbar.Value = trackbarvalue;
 
-                this.textbox.Text = decimal_value.ToString("N2", this.invarient) + this.suffix;
+                this.textbox.Text = decimal_value.ToString("F2", this.invarient) + this.suffix;
 
                 this.lastvalue = decimal_value;
             }

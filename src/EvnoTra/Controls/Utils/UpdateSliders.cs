@@ -175,7 +175,7 @@ namespace EvnoTra.Controls.Utils
             // The trackbar holds a scaled integer and the display shows integer/divisor with two
             // decimals and group separators. For example, 250 with divisor 100 shows "2.50", and
             // 123456 shows "1,234.56".
-            decimal value = (decimal)lastvalue / (decimal)divisor;
+            decimal value = (decimal)lastvalue / (decimal)this.divisor;
             // textbox is dependant on control variable set; e.g. fine_zoom_pos
             this.textbox.Text = value.ToString("N2", invarient) + suffix;
         }

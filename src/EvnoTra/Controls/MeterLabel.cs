@@ -50,7 +50,7 @@ namespace EvnoTra.Controls {
 			// Verdana.
 			get { return verdana7pt; }
 		}
-		private System.Drawing.Font verdana7pt = new System.Drawing.Font("Verdana", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		private static readonly System.Drawing.Font verdana7pt = new System.Drawing.Font("Verdana", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 
 		/// <summary>
 		/// Draws the meter labels in the correct positions on the form

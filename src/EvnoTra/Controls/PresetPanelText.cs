@@ -7,7 +7,7 @@ namespace EvnoTra.Controls {
 	internal partial class PresetPanelText : System.Windows.Forms.UserControl {
 		ArrayList alist = new ArrayList();
 		string error = string.Empty;
-		Font verdana = new Font("Verdana", 7f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+		static readonly Font verdana = new Font("Verdana", 7f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
 
 		public PresetPanelText() {
 			InitializeComponent();
